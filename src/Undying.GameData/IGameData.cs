@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Undying
+{
+    public abstract class IGameData : ScriptableObject
+    {
+        public abstract string GetId();
+    }
+}
